@@ -1,4 +1,3 @@
-// The start: does the Unity player's part, which doesn't run here, and no more.
 // The arguments are the intent's extras, in pairs.
 using System;
 using System.Reflection;
@@ -14,13 +13,16 @@ public static class Program
         {
             activity.intent.extras[args[i]] = args[i + 1];
         }
-        // The engine's part
-        object key = typeof(VuforiaLicense).GetMethod("GetLicenseKey", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
-        Console.WriteLine("Vuforia licence key: " + key);
+        Console.WriteLine("Vuforia licence key: " + LicenseKey());
         foreach (GameObject vocal in Open(activity))
         {
             Console.WriteLine(vocal.name + (vocal.activeSelf ? ": shown" : ": hidden"));
         }
+    }
+
+    public static object LicenseKey()
+    {
+        return typeof(VuforiaLicense).GetMethod("GetLicenseKey", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
     }
 
     public static GameObject[] Open(Activity activity)

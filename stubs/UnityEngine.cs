@@ -1,4 +1,4 @@
-// Stands in for the Unity engine and the Android side of its player, which don't run here.
+// Stands in for Unity and the Android side of its player, which don't run here.
 using System;
 using System.Collections.Generic;
 
@@ -21,7 +21,7 @@ namespace UnityEngine
         public static void LogError(object message) { Console.Error.WriteLine(message); }
     }
 
-    // The stand-in's Java objects derive from this, so the bridge and the object are one.
+    // Java objects of the stand-in derive from this.
     public class AndroidJavaObject : IDisposable
     {
         public T Call<T>(string methodName, params object[] args) { return (T)GetType().GetMethod(methodName).Invoke(this, args); }

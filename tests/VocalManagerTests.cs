@@ -15,6 +15,12 @@ public class VocalManagerTests
     }
 
     [Fact]
+    public void ReadsTheLicenseKey()
+    {
+        Assert.Equal("YOUR_VUFORIA_LICENSE_KEY", Program.LicenseKey());
+    }
+
+    [Fact]
     public void NoActivityShowsNone()
     {
         Assert.DoesNotContain(Program.Open(null), v => v.activeSelf);
